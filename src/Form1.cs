@@ -90,9 +90,9 @@ namespace Skocko {
                 }
             }
 
-            // With 6 rows of 4 picks, move 23 is the last one (6 * 4 - 1). The win check runs
-            // first, so a correct last row reports a win.
-            if (objSkocko.trenutniPotez == 23) {
+            // With 6 rows of 4 picks, move 23 is the last one (6 * 4 - 1). A correct last row
+            // reports a win only.
+            if (objSkocko.trenutniPotez == 23 && !objSkocko.Pobeda) {
                 OsvezipBoxDobitna();
                 if (MessageBox.Show("IZGUBILI STE!!!\nNova igra?", "PORAZ", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
@@ -112,16 +112,16 @@ namespace Skocko {
             Igraj(1);
         }
         private void btnIgrajPik_Click(object sender, EventArgs e) {
-            Igraj(2);
+            Igraj(5);
         }
         private void btnIgrajKaro_Click(object sender, EventArgs e) {
-            Igraj(3);
-        }
-        private void btnIgrajHerc_Click(object sender, EventArgs e) {
             Igraj(4);
         }
+        private void btnIgrajHerc_Click(object sender, EventArgs e) {
+            Igraj(2);
+        }
         private void btnIgrajTref_Click(object sender, EventArgs e) {
-            Igraj(5);
+            Igraj(3);
         }
     }
 }
