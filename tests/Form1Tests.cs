@@ -34,10 +34,21 @@ namespace Skocko.Tests {
             }
         }
 
-        Color Boja(string parKontrola) {
+        Bitmap Slika(string parKontrola) {
             Control kontrola = forma.Controls[parKontrola];
-            Image slika = kontrola is PictureBox ? ((PictureBox)kontrola).Image : kontrola.BackgroundImage;
-            return slika == null ? Color.Empty : ((Bitmap)slika).GetPixel(15, 15);
+            return (Bitmap)(kontrola is PictureBox ? ((PictureBox)kontrola).Image : kontrola.BackgroundImage);
+        }
+
+        //polje i dugme moraju imati istu sliku, piksel po piksel
+        void IstaSlika(string parDugme, string parPolje) {
+            Bitmap dugme = Slika(parDugme), polje = Slika(parPolje);
+            Assert.IsNotNull(polje, parPolje);
+            Assert.AreEqual(dugme.Size, polje.Size, parPolje);
+            for (int y = 0; y < dugme.Height; y++) {
+                for (int x = 0; x < dugme.Width; x++) {
+                    Assert.AreEqual(dugme.GetPixel(x, y).ToArgb(), polje.GetPixel(x, y).ToArgb(), parPolje + " " + x + "," + y);
+                }
+            }
         }
 
         //klikne pa odgovori na poruku o kraju igre; vraca naslov poruke i sta je tada pisalo u skrivenom redu
@@ -50,7 +61,7 @@ namespace Skocko.Tests {
                     if (poruka != forma && naslov == null) {
                         naslov = poruka.Text;
                         for (int kol = 0; kol < 4; kol++) {
-                            Assert.AreEqual(Boja(parOtkriveno[kol]), Boja("pBoxDobitna" + kol), "otkrivena kombinacija");
+                            IstaSlika(parOtkriveno[kol], "pBoxDobitna" + kol);
                         }
                         poruka.DialogResult = parOdgovor;
                     }
@@ -87,11 +98,9 @@ namespace Skocko.Tests {
             OtvoriIgru(2, 2, 2, 2);
             for (int potez = 0; potez < 6; potez++) {
                 Klikni(dugmad[potez], 1);
-                string polje = "pBoxIgra" + potez / 4 + potez % 4;
-                Assert.AreNotEqual(Color.Empty, Boja(polje), polje);
-                Assert.AreEqual(Boja(dugmad[potez]), Boja(polje), dugmad[potez]);
+                IstaSlika(dugmad[potez], "pBoxIgra" + potez / 4 + potez % 4);
             }
-            Assert.AreEqual(Color.Empty, Boja("pBoxIgra12"));
+            Assert.IsNull(Slika("pBoxIgra12"));
         }
 
         [Test]
