@@ -51,7 +51,7 @@ namespace Skocko.Tests {
             }
         }
 
-        //klikne pa odgovori na poruku o kraju igre; vraca naslov poruke i sta je tada pisalo u skrivenom redu
+        //klikne, dok poruka o kraju igre stoji proveri otkriveni red, odgovori na poruku i vrati njen naslov
         string ZavrsiIgru(string parDugme, DialogResult parOdgovor, string[] parOtkriveno) {
             string naslov = null;
             Timer tajmer = new Timer();
