@@ -34,18 +34,16 @@ namespace Skocko {
         //crveno (0) za znak na pravom mestu, zuto (1) za znak koji je na drugom mestu
         void ProveriRed(int parRed) {
             bool[] iskoriscenDobitni = new bool[4];
-            bool[] iskoriscenIgrani = new bool[4];
             int crveni = 0;
             int zuti = 0;
             for (int kol = 0; kol < 4; kol++) {
                 if (glavnaMatrica[parRed, kol] == dobitnaKombinacija[kol]) {
                     iskoriscenDobitni[kol] = true;
-                    iskoriscenIgrani[kol] = true;
                     crveni++;
                 }
             }
             for (int kol = 0; kol < 4; kol++) {
-                if (iskoriscenIgrani[kol]) {
+                if (glavnaMatrica[parRed, kol] == dobitnaKombinacija[kol]) {
                     continue;
                 }
                 for (int dob = 0; dob < 4; dob++) {
