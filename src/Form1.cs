@@ -27,7 +27,7 @@ namespace Skocko {
             // Builds a control name with the prefix first, then row, then column, e.g.
             // ("pBoxIgra", 2, 3) gives "pBoxIgra23". Renaming a designer control breaks the
             // lookup, and the cast then throws on the missing control.
-            return (PictureBox)this.Controls[String.Format("{2}{0}{1}", parRed, parKolona, parPrefix)];
+            return (PictureBox)this.Controls[String.Format("{0}{1}{2}", parPrefix, parRed, parKolona)];
         }
         PictureBox findMyPictureBoxDobitna(int parBroj) {
             return (PictureBox)this.Controls[String.Format("pBoxDobitna{0}", parBroj)];
