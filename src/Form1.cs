@@ -37,10 +37,9 @@ namespace Skocko {
                 for (int kol = 0; kol < 4; kol++) {
                     // 100 marks a cell not yet played, so such boxes keep their current image.
                     if (objSkocko.glavnaMatrica[red, kol] != 100) {
-                        PictureBox Tempo = findMyPictureBox("pBoxIgra", red, kol);
                         // The stored symbol value indexes imageList1 directly, so the image order
                         // in the list must match the values the buttons pass.
-                        Tempo.Image = imageList1.Images[objSkocko.glavnaMatrica[red, kol]];
+                        findMyPictureBox("pBoxIgra", red, kol).Image = imageList1.Images[objSkocko.glavnaMatrica[red, kol]];
                     }
                 }
             }
@@ -65,9 +64,7 @@ namespace Skocko {
         }
         void OsvezipBoxDobitna() {
             for (int kol = 0; kol < 4; kol++) {
-                PictureBox Tempo;
-                Tempo = findMyPictureBoxDobitna(kol);
-                Tempo.Image =imageList1.Images[objSkocko.dobitnaKombinacija[kol]];
+                findMyPictureBoxDobitna(kol).Image =imageList1.Images[objSkocko.dobitnaKombinacija[kol]];
             }
         }
 
