@@ -48,15 +48,15 @@ namespace Skocko {
             for (int red = 0; red < 6; red++) {
                 for (int kol = 0; kol < 4; kol++) {
                     if (objSkocko.rezultatMatrica[red, kol] != 100) {
-                        PictureBox Tempo;
-                        Tempo = findMyPictureBox("pBoxRezultat", red, kol);
+                        PictureBox pBox;
+                        pBox = findMyPictureBox("pBoxRezultat", red, kol);
                        
                               // A value of 1 paints yellow; every other value except 100 paints
                               // red.
                               if (objSkocko.rezultatMatrica[red, kol] == 1) {
-                            Tempo.BackColor = Color.Yellow;
+                            pBox.BackColor = Color.Yellow;
                                  } else {
-                            Tempo.BackColor = Color.Red;
+                            pBox.BackColor = Color.Red;
                                  }
                     }
                 }
